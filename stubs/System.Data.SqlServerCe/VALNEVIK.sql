@@ -14,3 +14,20 @@ CREATE TRIGGER [InventoryHistoryActivity_ChangeCtr] AFTER UPDATE ON [InventoryHi
 BEGIN
     UPDATE [InventoryHistoryActivity] SET [ChangeCtr] = randomblob(8) WHERE [RecordID] = NEW.[RecordID];
 END;
+
+CREATE TABLE [CompanyProperty] (
+    [RecordID] INTEGER PRIMARY KEY,
+    [ChangeCtr] BLOB NOT NULL DEFAULT (randomblob(8)),
+    [Type] INTEGER NOT NULL,
+    [Name] TEXT NULL,
+    [ValueString] TEXT NULL,
+    [ValueInt] INTEGER NULL,
+    [ValueFloat] REAL NULL,
+    [ValueBool] INTEGER NULL,
+    [ValueDateTime] TEXT NULL,
+    [ValueLong] INTEGER NULL
+);
+CREATE TRIGGER [CompanyProperty_ChangeCtr] AFTER UPDATE ON [CompanyProperty]
+BEGIN
+    UPDATE [CompanyProperty] SET [ChangeCtr] = randomblob(8) WHERE [RecordID] = NEW.[RecordID];
+END;
