@@ -31,3 +31,29 @@ CREATE TRIGGER [CompanyProperty_ChangeCtr] AFTER UPDATE ON [CompanyProperty]
 BEGIN
     UPDATE [CompanyProperty] SET [ChangeCtr] = randomblob(8) WHERE [RecordID] = NEW.[RecordID];
 END;
+
+CREATE TABLE [SaleQuoteTemplate] (
+    [RecordID] INTEGER NOT NULL PRIMARY KEY,
+    [ChangeCtr] BLOB NOT NULL DEFAULT (randomblob(8)),
+    [DateCreated] TEXT NOT NULL,
+    [Description] TEXT NULL,
+    [Memo] TEXT NULL,
+    [CategoryId] INTEGER NULL,
+    [Amount] NUMERIC NOT NULL,
+    [AmountForeign] NUMERIC NULL,
+    [CardId] INTEGER NULL,
+    [Address] TEXT NULL,
+    [DeliveryIntention] INTEGER NULL,
+    [ForeignCurrencyId] INTEGER NULL,
+    [SalesPersonId] INTEGER NULL,
+    [Comment] TEXT NULL,
+    [ShippingMethodId] INTEGER NULL,
+    [ReferralSourceId] INTEGER NULL,
+    [TermsId] INTEGER NULL,
+    [TaxInclusiveAmounts] INTEGER NOT NULL,
+    [SaveChanges] INTEGER NULL
+);
+CREATE TRIGGER [SaleQuoteTemplate_ChangeCtr] AFTER UPDATE ON [SaleQuoteTemplate]
+BEGIN
+    UPDATE [SaleQuoteTemplate] SET [ChangeCtr] = randomblob(8) WHERE [RecordID] = NEW.[RecordID];
+END;
