@@ -14,3 +14,63 @@ CREATE TRIGGER [InventoryHistoryActivity_ChangeCtr] AFTER UPDATE ON [InventoryHi
 BEGIN
     UPDATE [InventoryHistoryActivity] SET [ChangeCtr] = randomblob(8) WHERE [RecordID] = NEW.[RecordID];
 END;
+
+CREATE TABLE [RecurringCashTransaction] (
+    [RecordID] INTEGER NOT NULL PRIMARY KEY,
+    [RecordType] INTEGER NOT NULL,
+    [ChangeCtr] BLOB NOT NULL DEFAULT (randomblob(8)),
+    [Amount] NUMERIC NOT NULL,
+    [Units] REAL NOT NULL,
+    [AccountRecordID] INTEGER NULL,
+    [CardRecordID] INTEGER NULL,
+    [JobRecordID] INTEGER NULL,
+    [PayrollCategoryRecordID] INTEGER NULL,
+    [SetID] INTEGER NOT NULL,
+    [LineNumber] INTEGER NOT NULL,
+    [TaxCodeRecordID] INTEGER NULL,
+    [LastDoneDate] TEXT NULL,
+    [SourceJournal] INTEGER NOT NULL,
+    [SourceWindow] INTEGER NOT NULL,
+    [ReqChkPriv] INTEGER NOT NULL,
+    [RecurName] TEXT NOT NULL,
+    [CurrencyRecordID] INTEGER NULL,
+    [Inclusiveamount] NUMERIC NOT NULL,
+    [PaymentMethodRecordID] INTEGER NULL,
+    [CategoryRecordID] INTEGER NULL,
+    [LastCashTransactionRecordID] INTEGER NULL,
+    [FollowingID] TEXT NOT NULL,
+    [RemitStatus] INTEGER NOT NULL,
+    [Memo] TEXT NULL,
+    [PayeeNotes] TEXT NULL,
+    [CreditCardNumber] TEXT NULL,
+    [NameOnCreditCard] TEXT NULL,
+    [CreditCardAuthorization] TEXT NULL,
+    [NotesOnPayment] TEXT NULL,
+    [CreditCardExpiration] TEXT NULL,
+    [UKIssueNumber] TEXT NULL,
+    [PaymentByCheckNumber] TEXT NULL,
+    [AusCheckBankInfo] TEXT NULL,
+    [AusCheckBankBranch] TEXT NULL,
+    [AusStatementText] TEXT NULL,
+    [NZParticular] TEXT NULL,
+    [NZCode] TEXT NULL,
+    [NZReference] TEXT NULL,
+    [LineMemo] TEXT NULL,
+    [AVSAddressforCCVerification] TEXT NULL,
+    [AVSZipCodeForCCVerification] TEXT NULL,
+    [RecurringTransactionScheduleRecordID] INTEGER NULL,
+    [IsCredit] INTEGER NOT NULL,
+    [CardBalance] INTEGER NOT NULL,
+    [IsThirteenth] INTEGER NOT NULL,
+    [IsAccrual] INTEGER NOT NULL,
+    [IsInclusive] INTEGER NOT NULL,
+    [IsInclusiveCalc] INTEGER NOT NULL,
+    [IsElectronic] INTEGER NOT NULL,
+    [IsUndepositedFunds] INTEGER NOT NULL,
+    [BasReportType] INTEGER NOT NULL,
+    [IsPrinted] INTEGER NOT NULL
+);
+CREATE TRIGGER [RecurringCashTransaction_ChangeCtr] AFTER UPDATE ON [RecurringCashTransaction]
+BEGIN
+    UPDATE [RecurringCashTransaction] SET [ChangeCtr] = randomblob(8) WHERE [RecordID] = NEW.[RecordID];
+END;
