@@ -18,8 +18,6 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.MiscFileCompanyDataSetTableAda
         
         private global::System.Data.SqlServerCe.SqlCeConnection _connection;
         
-        private global::System.Data.SqlServerCe.SqlCeTransaction _transaction;
-        
         private global::System.Data.SqlServerCe.SqlCeCommand[] _commandCollection;
         
         private bool _clearBeforeFill;
@@ -65,32 +63,6 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.MiscFileCompanyDataSetTableAda
                     if ((this.CommandCollection[i] != null)) {
                         ((global::System.Data.SqlServerCe.SqlCeCommand)(this.CommandCollection[i])).Connection = value;
                     }
-                }
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        internal global::System.Data.SqlServerCe.SqlCeTransaction Transaction {
-            get {
-                return this._transaction;
-            }
-            set {
-                this._transaction = value;
-                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    this.CommandCollection[i].Transaction = this._transaction;
-                }
-                if (((this.Adapter != null) 
-                            && (this.Adapter.DeleteCommand != null))) {
-                    this.Adapter.DeleteCommand.Transaction = this._transaction;
-                }
-                if (((this.Adapter != null) 
-                            && (this.Adapter.InsertCommand != null))) {
-                    this.Adapter.InsertCommand.Transaction = this._transaction;
-                }
-                if (((this.Adapter != null) 
-                            && (this.Adapter.UpdateCommand != null))) {
-                    this.Adapter.UpdateCommand.Transaction = this._transaction;
                 }
             }
         }

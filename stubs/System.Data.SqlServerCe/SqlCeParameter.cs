@@ -9,7 +9,6 @@ namespace System.Data.SqlServerCe {
         public SqlCeParameter(string parameterName, global::System.Data.SqlDbType dbType, int size, global::System.Data.ParameterDirection direction, bool isNullable, byte precision, byte scale, string sourceColumn, global::System.Data.DataRowVersion sourceVersion, object value) {
             this.ParameterName = parameterName;
             this.Direction = direction;
-            this.IsNullable = isNullable;
             this.SourceColumn = sourceColumn;
             this.sourceVersion = sourceVersion;
             this.Value = value;
