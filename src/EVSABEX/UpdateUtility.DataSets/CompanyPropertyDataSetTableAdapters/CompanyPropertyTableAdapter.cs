@@ -6,7 +6,6 @@ using System.ComponentModel.Design;
 using System.Data;
 using System.Data.Common;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Data.SqlServerCe;
 
 namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.CompanyPropertyDataSetTableAdapters
@@ -34,7 +33,7 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.CompanyPropertyDataSetTableAda
 		{
 			get
 			{
-				if ((object)_adapter == null)
+				if (_adapter == null)
 				{
 					InitAdapter();
 				}
@@ -48,7 +47,7 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.CompanyPropertyDataSetTableAda
 		{
 			get
 			{
-				if ((object)_connection == null)
+				if (_connection == null)
 				{
 					InitConnection();
 				}
@@ -57,21 +56,21 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.CompanyPropertyDataSetTableAda
 			set
 			{
 				_connection = value;
-				if ((object)Adapter.InsertCommand != null)
+				if (Adapter.InsertCommand != null)
 				{
 					Adapter.InsertCommand.Connection = value;
 				}
-				if ((object)Adapter.DeleteCommand != null)
+				if (Adapter.DeleteCommand != null)
 				{
 					Adapter.DeleteCommand.Connection = value;
 				}
-				if ((object)Adapter.UpdateCommand != null)
+				if (Adapter.UpdateCommand != null)
 				{
 					Adapter.UpdateCommand.Connection = value;
 				}
 				for (int i = 0; i < CommandCollection.Length; i++)
 				{
-					if ((object)CommandCollection[i] != null)
+					if (CommandCollection[i] != null)
 					{
 						((SqlCeCommand)CommandCollection[i]).Connection = value;
 					}
@@ -94,15 +93,15 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.CompanyPropertyDataSetTableAda
 				{
 					CommandCollection[i].Transaction = this._transaction;
 				}
-				if ((object)Adapter != null && (object)Adapter.DeleteCommand != null)
+				if (Adapter != null && Adapter.DeleteCommand != null)
 				{
 					Adapter.DeleteCommand.Transaction = _transaction;
 				}
-				if ((object)Adapter != null && (object)Adapter.InsertCommand != null)
+				if (Adapter != null && Adapter.InsertCommand != null)
 				{
 					Adapter.InsertCommand.Transaction = _transaction;
 				}
-				if ((object)Adapter != null && (object)Adapter.UpdateCommand != null)
+				if (Adapter != null && Adapter.UpdateCommand != null)
 				{
 					Adapter.UpdateCommand.Transaction = _transaction;
 				}
@@ -294,20 +293,20 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.CompanyPropertyDataSetTableAda
 				throw new ArgumentNullException("Original_ChangeCtr");
 			}
 			((SqlCeParameter)Adapter.DeleteCommand.Parameters[1]).Value = Original_ChangeCtr;
-			ConnectionState state = ((DbCommand)Adapter.DeleteCommand).Connection.State;
-			if ((((DbCommand)Adapter.DeleteCommand).Connection.State & ConnectionState.Open) != ConnectionState.Open)
+			ConnectionState state = Adapter.DeleteCommand.Connection.State;
+			if ((Adapter.DeleteCommand.Connection.State & ConnectionState.Open) != ConnectionState.Open)
 			{
-				((DbCommand)Adapter.DeleteCommand).Connection.Open();
+				Adapter.DeleteCommand.Connection.Open();
 			}
 			try
 			{
-				return ((DbCommand)Adapter.DeleteCommand).ExecuteNonQuery();
+				return Adapter.DeleteCommand.ExecuteNonQuery();
 			}
 			finally
 			{
 				if (state == ConnectionState.Closed)
 				{
-					((DbCommand)Adapter.DeleteCommand).Connection.Close();
+					Adapter.DeleteCommand.Connection.Close();
 				}
 			}
 		}
@@ -375,20 +374,20 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.CompanyPropertyDataSetTableAda
 			{
 				((SqlCeParameter)Adapter.InsertCommand.Parameters[7]).Value = DBNull.Value;
 			}
-			ConnectionState state = ((DbCommand)Adapter.InsertCommand).Connection.State;
-			if ((((DbCommand)Adapter.InsertCommand).Connection.State & ConnectionState.Open) != ConnectionState.Open)
+			ConnectionState state = Adapter.InsertCommand.Connection.State;
+			if ((Adapter.InsertCommand.Connection.State & ConnectionState.Open) != ConnectionState.Open)
 			{
-				((DbCommand)Adapter.InsertCommand).Connection.Open();
+				Adapter.InsertCommand.Connection.Open();
 			}
 			try
 			{
-				return ((DbCommand)Adapter.InsertCommand).ExecuteNonQuery();
+				return Adapter.InsertCommand.ExecuteNonQuery();
 			}
 			finally
 			{
 				if (state == ConnectionState.Closed)
 				{
-					((DbCommand)Adapter.InsertCommand).Connection.Close();
+					Adapter.InsertCommand.Connection.Close();
 				}
 			}
 		}
@@ -463,20 +462,20 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.CompanyPropertyDataSetTableAda
 			}
 			((SqlCeParameter)Adapter.UpdateCommand.Parameters[9]).Value = Original_ChangeCtr;
 			((SqlCeParameter)Adapter.UpdateCommand.Parameters[10]).Value = RecordID;
-			ConnectionState state = ((DbCommand)Adapter.UpdateCommand).Connection.State;
-			if ((((DbCommand)Adapter.UpdateCommand).Connection.State & ConnectionState.Open) != ConnectionState.Open)
+			ConnectionState state = Adapter.UpdateCommand.Connection.State;
+			if ((Adapter.UpdateCommand.Connection.State & ConnectionState.Open) != ConnectionState.Open)
 			{
-				((DbCommand)Adapter.UpdateCommand).Connection.Open();
+				Adapter.UpdateCommand.Connection.Open();
 			}
 			try
 			{
-				return ((DbCommand)Adapter.UpdateCommand).ExecuteNonQuery();
+				return Adapter.UpdateCommand.ExecuteNonQuery();
 			}
 			finally
 			{
 				if (state == ConnectionState.Closed)
 				{
-					((DbCommand)Adapter.UpdateCommand).Connection.Close();
+					Adapter.UpdateCommand.Connection.Close();
 				}
 			}
 		}

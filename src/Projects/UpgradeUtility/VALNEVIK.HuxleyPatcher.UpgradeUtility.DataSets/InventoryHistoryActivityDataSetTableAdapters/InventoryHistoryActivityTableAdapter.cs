@@ -6,7 +6,6 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.InventoryHistoryActivityDataSe
     using System.Diagnostics;
     using System.ComponentModel;
     using System.CodeDom.Compiler;
-    using VALNEVIK.Huxley.UpgradeUtility.DataSets.InventoryHistoryActivityDataSetTableAdapters;
     using Designer = System.ComponentModel.Design;
     [DesignerCategory("code"), ToolboxItem(true), DataObject(true), Designer::HelpKeyword("vs.data.TableAdapter"), Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     public class InventoryHistoryActivityTableAdapter : Component {
