@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.SaleQuoteTemplateDataSetTableA
     using System.Data.Common;
     using System.Data.SqlServerCe;
     using System.Diagnostics;
-    using HQ = VALNEVIK.Huxley.UpgradeUtility.DataSets.Properties.Settings;
+    using Settings = VALNEVIK.Huxley.UpgradeUtility.DataSets.Properties.Settings;
 
 	[DesignerCategory("code")]
 	[ToolboxItem(true)]
@@ -234,7 +234,7 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.SaleQuoteTemplateDataSetTableA
 		private void InitConnection()
         {
 			this._connection = new SqlCeConnection();
-			this._connection.ConnectionString = HQ.Default.VALNEVIKConnectionString;
+			this._connection.ConnectionString = Settings.Default.VALNEVIKConnectionString;
 		}
 
 		[DebuggerNonUserCode()]
