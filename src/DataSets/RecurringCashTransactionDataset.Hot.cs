@@ -693,7 +693,7 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.RecurringCashTransactionDatase
             int returnValue;
             try
             {
-                returnValue = ((int)(this.Adapter.InsertCommand.ExecuteNonQuery()));
+                returnValue = this.Adapter.InsertCommand.ExecuteNonQuery();
             }
             finally
             {
@@ -932,7 +932,7 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.RecurringCashTransactionDatase
             }
             int returnValue;
             try {
-                returnValue = ((int)(this.Adapter.UpdateCommand.ExecuteNonQuery()));
+                returnValue = this.Adapter.UpdateCommand.ExecuteNonQuery();
             }
             finally {
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
@@ -976,7 +976,7 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.RecurringCashTransactionDatase
             int returnValue;
             try
             {
-                returnValue = ((int)(this.Adapter.DeleteCommand.ExecuteNonQuery()));
+                returnValue = this.Adapter.DeleteCommand.ExecuteNonQuery();
             }
             finally
             {
