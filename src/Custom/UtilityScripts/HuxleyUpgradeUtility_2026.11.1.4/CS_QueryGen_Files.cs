@@ -143,343 +143,343 @@ namespace VALNEVIK.Huxley.UpgradeUtility.DataSets.MiscFileCompanyDataSetTableAda
             int NumIBoxConnections,
             int Original_RecordID,
             byte[] Original_ChangeCtr) {
-            Adapter.UpdateCommand.Parameters[0].Value = (object)RecordID;
-            Adapter.UpdateCommand.Parameters[1].Value = (object)RecordType;
-            Adapter.UpdateCommand.Parameters[2].Value = (object)Platform;
-            Adapter.UpdateCommand.Parameters[3].Value = (object)CoSetup;
-            Adapter.UpdateCommand.Parameters[4].Value = (object)CoPreferences;
-            Adapter.UpdateCommand.Parameters[5].Value = (object)MoreCoPref;
-            Adapter.UpdateCommand.Parameters[6].Value = (object)CoPref3;
-            Adapter.UpdateCommand.Parameters[7].Value = (object)CoPref4;
-            Adapter.UpdateCommand.Parameters[8].Value = (object)CoPref5;
-            Adapter.UpdateCommand.Parameters[9].Value = (object)CoPrtPreferences;
+            Adapter.UpdateCommand.Parameters[0].Value = RecordID;
+            Adapter.UpdateCommand.Parameters[1].Value = RecordType;
+            Adapter.UpdateCommand.Parameters[2].Value = Platform;
+            Adapter.UpdateCommand.Parameters[3].Value = CoSetup;
+            Adapter.UpdateCommand.Parameters[4].Value = CoPreferences;
+            Adapter.UpdateCommand.Parameters[5].Value = MoreCoPref;
+            Adapter.UpdateCommand.Parameters[6].Value = CoPref3;
+            Adapter.UpdateCommand.Parameters[7].Value = CoPref4;
+            Adapter.UpdateCommand.Parameters[8].Value = CoPref5;
+            Adapter.UpdateCommand.Parameters[9].Value = CoPrtPreferences;
             if (NeedDefAcct == null)
                 throw new ArgumentNullException(nameof(NeedDefAcct));
-            Adapter.UpdateCommand.Parameters[10].Value = (object)NeedDefAcct;
+            Adapter.UpdateCommand.Parameters[10].Value = NeedDefAcct;
             if (CoAlphaFileRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[11].Value = (object)CoAlphaFileRecordID.Value;
+                Adapter.UpdateCommand.Parameters[11].Value = CoAlphaFileRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[11].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[11].Value = DBNull.Value;
             if (CoAlphaFile2RecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[12].Value = (object)CoAlphaFile2RecordID.Value;
+                Adapter.UpdateCommand.Parameters[12].Value = CoAlphaFile2RecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[12].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[13].Value = (object)DefCreditLimitCustomer;
-            Adapter.UpdateCommand.Parameters[14].Value = (object)DefCreditLimitSupplier;
-            Adapter.UpdateCommand.Parameters[15].Value = (object)LastJournalNum1;
-            Adapter.UpdateCommand.Parameters[16].Value = (object)LastJournalNum2;
-            Adapter.UpdateCommand.Parameters[17].Value = (object)LastJournalNum3;
-            Adapter.UpdateCommand.Parameters[18].Value = (object)LastJournalNum4;
-            Adapter.UpdateCommand.Parameters[19].Value = (object)LastJournalNum5;
-            Adapter.UpdateCommand.Parameters[20].Value = (object)LastJournalNum6;
-            Adapter.UpdateCommand.Parameters[21].Value = (object)LastInvoiceNumber;
-            Adapter.UpdateCommand.Parameters[22].Value = (object)LastPurchaseNumber;
+                Adapter.UpdateCommand.Parameters[12].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[13].Value = DefCreditLimitCustomer;
+            Adapter.UpdateCommand.Parameters[14].Value = DefCreditLimitSupplier;
+            Adapter.UpdateCommand.Parameters[15].Value = LastJournalNum1;
+            Adapter.UpdateCommand.Parameters[16].Value = LastJournalNum2;
+            Adapter.UpdateCommand.Parameters[17].Value = LastJournalNum3;
+            Adapter.UpdateCommand.Parameters[18].Value = LastJournalNum4;
+            Adapter.UpdateCommand.Parameters[19].Value = LastJournalNum5;
+            Adapter.UpdateCommand.Parameters[20].Value = LastJournalNum6;
+            Adapter.UpdateCommand.Parameters[21].Value = LastInvoiceNumber;
+            Adapter.UpdateCommand.Parameters[22].Value = LastPurchaseNumber;
             if (DefTaxStatusCustomerRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[23].Value = (object)DefTaxStatusCustomerRecordID.Value;
+                Adapter.UpdateCommand.Parameters[23].Value = DefTaxStatusCustomerRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[23].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[23].Value = DBNull.Value;
             if (DefTaxStatusSupplierRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[24].Value = (object)DefTaxStatusSupplierRecordID.Value;
+                Adapter.UpdateCommand.Parameters[24].Value = DefTaxStatusSupplierRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[24].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[24].Value = DBNull.Value;
             if (DefCustomerTermRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[25].Value = (object)DefCustomerTermRecordID.Value;
+                Adapter.UpdateCommand.Parameters[25].Value = DefCustomerTermRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[25].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[25].Value = DBNull.Value;
             if (DefSupplierTermRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[26].Value = (object)DefSupplierTermRecordID.Value;
+                Adapter.UpdateCommand.Parameters[26].Value = DefSupplierTermRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[26].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[26].Value = DBNull.Value;
             if (FirstCommentRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[27].Value = (object)FirstCommentRecordID.Value;
+                Adapter.UpdateCommand.Parameters[27].Value = FirstCommentRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[27].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[27].Value = DBNull.Value;
             if (LastCommentRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[28].Value = (object)LastCommentRecordID.Value;
+                Adapter.UpdateCommand.Parameters[28].Value = LastCommentRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[28].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[28].Value = DBNull.Value;
             if (CardCodesAlphaFileRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[29].Value = (object)CardCodesAlphaFileRecordID.Value;
+                Adapter.UpdateCommand.Parameters[29].Value = CardCodesAlphaFileRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[29].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[29].Value = DBNull.Value;
             if (WorkStatePayrollTaxRecordId.HasValue)
-                Adapter.UpdateCommand.Parameters[30].Value = (object)WorkStatePayrollTaxRecordId.Value;
+                Adapter.UpdateCommand.Parameters[30].Value = WorkStatePayrollTaxRecordId.Value;
             else
-                Adapter.UpdateCommand.Parameters[30].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[30].Value = DBNull.Value;
             if (CoW2InfoPayrollTaxRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[31].Value = (object)CoW2InfoPayrollTaxRecordID.Value;
+                Adapter.UpdateCommand.Parameters[31].Value = CoW2InfoPayrollTaxRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[31].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[31].Value = DBNull.Value;
             if (OdbcTrialDate.HasValue)
-                Adapter.UpdateCommand.Parameters[32].Value = (object)OdbcTrialDate.Value;
+                Adapter.UpdateCommand.Parameters[32].Value = OdbcTrialDate.Value;
             else
-                Adapter.UpdateCommand.Parameters[32].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[32].Value = DBNull.Value;
             if (FsocRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[33].Value = (object)FsocRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[33].Value = FsocRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[33].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[33].Value = DBNull.Value;
             if (FmedRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[34].Value = (object)FmedRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[34].Value = FmedRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[34].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[34].Value = DBNull.Value;
             if (FutaRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[35].Value = (object)FutaRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[35].Value = FutaRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[35].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[35].Value = DBNull.Value;
             if (BaseWAgeRecSalaryPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[36].Value = (object)BaseWAgeRecSalaryPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[36].Value = BaseWAgeRecSalaryPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[36].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[36].Value = DBNull.Value;
             if (BaseWAgeRecHourlyPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[37].Value = (object)BaseWAgeRecHourlyPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[37].Value = BaseWAgeRecHourlyPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[37].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[37].Value = DBNull.Value;
             if (SuperRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[38].Value = (object)SuperRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[38].Value = SuperRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[38].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[38].Value = DBNull.Value;
             if (PurgeDate.HasValue)
-                Adapter.UpdateCommand.Parameters[39].Value = (object)PurgeDate.Value;
+                Adapter.UpdateCommand.Parameters[39].Value = PurgeDate.Value;
             else
-                Adapter.UpdateCommand.Parameters[39].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[39].Value = DBNull.Value;
             if (LockDate.HasValue)
-                Adapter.UpdateCommand.Parameters[40].Value = (object)LockDate.Value;
+                Adapter.UpdateCommand.Parameters[40].Value = LockDate.Value;
             else
-                Adapter.UpdateCommand.Parameters[40].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[40].Value = DBNull.Value;
             if (ConvertDate.HasValue)
-                Adapter.UpdateCommand.Parameters[41].Value = (object)ConvertDate.Value;
+                Adapter.UpdateCommand.Parameters[41].Value = ConvertDate.Value;
             else
-                Adapter.UpdateCommand.Parameters[41].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[41].Value = DBNull.Value;
             if (PrRevDate.HasValue)
-                Adapter.UpdateCommand.Parameters[42].Value = (object)PrRevDate.Value;
+                Adapter.UpdateCommand.Parameters[42].Value = PrRevDate.Value;
             else
-                Adapter.UpdateCommand.Parameters[42].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[42].Value = DBNull.Value;
             if (LastBackup.HasValue)
-                Adapter.UpdateCommand.Parameters[43].Value = (object)LastBackup.Value;
+                Adapter.UpdateCommand.Parameters[43].Value = LastBackup.Value;
             else
-                Adapter.UpdateCommand.Parameters[43].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[43].Value = DBNull.Value;
             if (LastAccess.HasValue)
-                Adapter.UpdateCommand.Parameters[44].Value = (object)LastAccess.Value;
+                Adapter.UpdateCommand.Parameters[44].Value = LastAccess.Value;
             else
-                Adapter.UpdateCommand.Parameters[44].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[45].Value = (object)VersLastAccess1;
-            Adapter.UpdateCommand.Parameters[46].Value = (object)VersLastAccess2;
-            Adapter.UpdateCommand.Parameters[47].Value = (object)VersLastAccess3;
-            Adapter.UpdateCommand.Parameters[48].Value = (object)FiscalMonth;
-            Adapter.UpdateCommand.Parameters[49].Value = (object)FiscalYear;
-            Adapter.UpdateCommand.Parameters[50].Value = (object)NumPeriods;
-            Adapter.UpdateCommand.Parameters[51].Value = (object)PrCurrentYear;
-            Adapter.UpdateCommand.Parameters[52].Value = (object)PrWorkWeek;
-            Adapter.UpdateCommand.Parameters[53].Value = (object)PrRoundNetPay;
-            Adapter.UpdateCommand.Parameters[54].Value = (object)UsesLeft;
-            Adapter.UpdateCommand.Parameters[55].Value = (object)NeedTALExport;
+                Adapter.UpdateCommand.Parameters[44].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[45].Value = VersLastAccess1;
+            Adapter.UpdateCommand.Parameters[46].Value = VersLastAccess2;
+            Adapter.UpdateCommand.Parameters[47].Value = VersLastAccess3;
+            Adapter.UpdateCommand.Parameters[48].Value = FiscalMonth;
+            Adapter.UpdateCommand.Parameters[49].Value = FiscalYear;
+            Adapter.UpdateCommand.Parameters[50].Value = NumPeriods;
+            Adapter.UpdateCommand.Parameters[51].Value = PrCurrentYear;
+            Adapter.UpdateCommand.Parameters[52].Value = PrWorkWeek;
+            Adapter.UpdateCommand.Parameters[53].Value = PrRoundNetPay;
+            Adapter.UpdateCommand.Parameters[54].Value = UsesLeft;
+            Adapter.UpdateCommand.Parameters[55].Value = NeedTALExport;
             if (RegistrationID == null)
                 throw new ArgumentNullException(nameof(RegistrationID));
-            Adapter.UpdateCommand.Parameters[56].Value = (object)RegistrationID;
+            Adapter.UpdateCommand.Parameters[56].Value = RegistrationID;
             if (SeatLicense == null)
                 throw new ArgumentNullException(nameof(SeatLicense));
-            Adapter.UpdateCommand.Parameters[57].Value = (object)SeatLicense;
+            Adapter.UpdateCommand.Parameters[57].Value = SeatLicense;
             if (BusinessWeek == null)
                 throw new ArgumentNullException(nameof(BusinessWeek));
-            Adapter.UpdateCommand.Parameters[58].Value = (object)BusinessWeek;
+            Adapter.UpdateCommand.Parameters[58].Value = BusinessWeek;
             if (CompName == null)
                 throw new ArgumentNullException(nameof(CompName));
-            Adapter.UpdateCommand.Parameters[59].Value = (object)CompName;
-            Adapter.UpdateCommand.Parameters[60].Value = (object)TimesheetWeekStart;
-            Adapter.UpdateCommand.Parameters[61].Value = (object)LastSlipNum;
+            Adapter.UpdateCommand.Parameters[59].Value = CompName;
+            Adapter.UpdateCommand.Parameters[60].Value = TimesheetWeekStart;
+            Adapter.UpdateCommand.Parameters[61].Value = LastSlipNum;
             if (CoCustomFieldNamesAlphaFileRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[62].Value = (object)CoCustomFieldNamesAlphaFileRecordID.Value;
+                Adapter.UpdateCommand.Parameters[62].Value = CoCustomFieldNamesAlphaFileRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[62].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[62].Value = DBNull.Value;
             if (CoCustomListNamesAlphaFileRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[63].Value = (object)CoCustomListNamesAlphaFileRecordID.Value;
+                Adapter.UpdateCommand.Parameters[63].Value = CoCustomListNamesAlphaFileRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[63].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[63].Value = DBNull.Value;
             if (LocalCurrencyRecordId.HasValue)
-                Adapter.UpdateCommand.Parameters[64].Value = (object)LocalCurrencyRecordId.Value;
+                Adapter.UpdateCommand.Parameters[64].Value = LocalCurrencyRecordId.Value;
             else
-                Adapter.UpdateCommand.Parameters[64].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[65].Value = (object)DefPriceLevel;
-            Adapter.UpdateCommand.Parameters[66].Value = (object)AgeFirst;
-            Adapter.UpdateCommand.Parameters[67].Value = (object)AgeSecond;
-            Adapter.UpdateCommand.Parameters[68].Value = (object)AgeThird;
-            Adapter.UpdateCommand.Parameters[69].Value = (object)DailyAging;
-            Adapter.UpdateCommand.Parameters[70].Value = (object)IdentifyAgeBy;
+                Adapter.UpdateCommand.Parameters[64].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[65].Value = DefPriceLevel;
+            Adapter.UpdateCommand.Parameters[66].Value = AgeFirst;
+            Adapter.UpdateCommand.Parameters[67].Value = AgeSecond;
+            Adapter.UpdateCommand.Parameters[68].Value = AgeThird;
+            Adapter.UpdateCommand.Parameters[69].Value = DailyAging;
+            Adapter.UpdateCommand.Parameters[70].Value = IdentifyAgeBy;
             if (LastVerify.HasValue)
-                Adapter.UpdateCommand.Parameters[71].Value = (object)LastVerify.Value;
+                Adapter.UpdateCommand.Parameters[71].Value = LastVerify.Value;
             else
-                Adapter.UpdateCommand.Parameters[71].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[71].Value = DBNull.Value;
             if (PrNICRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[72].Value = (object)PrNICRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[72].Value = PrNICRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[72].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[72].Value = DBNull.Value;
             if (SSPWAgeRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[73].Value = (object)SSPWAgeRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[73].Value = SSPWAgeRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[73].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[73].Value = DBNull.Value;
             if (SMPWAgeRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[74].Value = (object)SMPWAgeRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[74].Value = SMPWAgeRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[74].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[74].Value = DBNull.Value;
             if (CoPRInfoAlphaFileRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[75].Value = (object)CoPRInfoAlphaFileRecordID.Value;
+                Adapter.UpdateCommand.Parameters[75].Value = CoPRInfoAlphaFileRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[75].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[76].Value = (object)PrSERRelief;
+                Adapter.UpdateCommand.Parameters[75].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[76].Value = PrSERRelief;
             if (NICRebExtRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[77].Value = (object)NICRebExtRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[77].Value = NICRebExtRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[77].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[77].Value = DBNull.Value;
             if (SLDRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[78].Value = (object)SLDRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[78].Value = SLDRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[78].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[78].Value = DBNull.Value;
             if (TaxCredRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[79].Value = (object)TaxCredRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[79].Value = TaxCredRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[79].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[79].Value = DBNull.Value;
             if (HolPayRecPayrollCategoryRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[80].Value = (object)HolPayRecPayrollCategoryRecordID.Value;
+                Adapter.UpdateCommand.Parameters[80].Value = HolPayRecPayrollCategoryRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[80].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[81].Value = (object)LastReceiptNumber;
+                Adapter.UpdateCommand.Parameters[80].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[81].Value = LastReceiptNumber;
             if (DefSalespersonRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[82].Value = (object)DefSalespersonRecordID.Value;
+                Adapter.UpdateCommand.Parameters[82].Value = DefSalespersonRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[82].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[82].Value = DBNull.Value;
             if (DefCustomerAccountRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[83].Value = (object)DefCustomerAccountRecordID.Value;
+                Adapter.UpdateCommand.Parameters[83].Value = DefCustomerAccountRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[83].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[83].Value = DBNull.Value;
             if (DefSupplierAccountRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[84].Value = (object)DefSupplierAccountRecordID.Value;
+                Adapter.UpdateCommand.Parameters[84].Value = DefSupplierAccountRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[84].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[84].Value = DBNull.Value;
             if (DefTaxStatusFreightCustomerTaxCodeRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[85].Value = (object)DefTaxStatusFreightCustomerTaxCodeRecordID.Value;
+                Adapter.UpdateCommand.Parameters[85].Value = DefTaxStatusFreightCustomerTaxCodeRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[85].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[85].Value = DBNull.Value;
             if (DefTaxStatusFreightSupplierTaxCodeRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[86].Value = (object)DefTaxStatusFreightSupplierTaxCodeRecordID.Value;
+                Adapter.UpdateCommand.Parameters[86].Value = DefTaxStatusFreightSupplierTaxCodeRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[86].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[86].Value = DBNull.Value;
             if (DefInvoiceCustomerCommentRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[87].Value = (object)DefInvoiceCustomerCommentRecordID.Value;
+                Adapter.UpdateCommand.Parameters[87].Value = DefInvoiceCustomerCommentRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[87].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[87].Value = DBNull.Value;
             if (DefInvoiceSupplierCommentRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[88].Value = (object)DefInvoiceSupplierCommentRecordID.Value;
+                Adapter.UpdateCommand.Parameters[88].Value = DefInvoiceSupplierCommentRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[88].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[88].Value = DBNull.Value;
             if (DefCustomerShippingMethodRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[89].Value = (object)DefCustomerShippingMethodRecordID.Value;
+                Adapter.UpdateCommand.Parameters[89].Value = DefCustomerShippingMethodRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[89].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[89].Value = DBNull.Value;
             if (DefSupplierShippingMethodRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[90].Value = (object)DefSupplierShippingMethodRecordID.Value;
+                Adapter.UpdateCommand.Parameters[90].Value = DefSupplierShippingMethodRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[90].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[91].Value = (object)DefBillingRateCustomer;
-            Adapter.UpdateCommand.Parameters[92].Value = (object)DefBillingRateSupplier;
-            Adapter.UpdateCommand.Parameters[93].Value = (object)DefCostPerHour;
-            Adapter.UpdateCommand.Parameters[94].Value = (object)DefInvLayoutSales;
-            Adapter.UpdateCommand.Parameters[95].Value = (object)DefInvLayoutPurchases;
-            Adapter.UpdateCommand.Parameters[96].Value = (object)dupInvPOWarnTypeSales;
-            Adapter.UpdateCommand.Parameters[97].Value = (object)dupInvPOWarnTypePurchases;
-            Adapter.UpdateCommand.Parameters[98].Value = (object)AoEntityID;
+                Adapter.UpdateCommand.Parameters[90].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[91].Value = DefBillingRateCustomer;
+            Adapter.UpdateCommand.Parameters[92].Value = DefBillingRateSupplier;
+            Adapter.UpdateCommand.Parameters[93].Value = DefCostPerHour;
+            Adapter.UpdateCommand.Parameters[94].Value = DefInvLayoutSales;
+            Adapter.UpdateCommand.Parameters[95].Value = DefInvLayoutPurchases;
+            Adapter.UpdateCommand.Parameters[96].Value = dupInvPOWarnTypeSales;
+            Adapter.UpdateCommand.Parameters[97].Value = dupInvPOWarnTypePurchases;
+            Adapter.UpdateCommand.Parameters[98].Value = AoEntityID;
             if (AoAccountantCardRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[99].Value = (object)AoAccountantCardRecordID.Value;
+                Adapter.UpdateCommand.Parameters[99].Value = AoAccountantCardRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[99].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[99].Value = DBNull.Value;
             if (DefCustomerPaymentMethodRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[100].Value = (object)DefCustomerPaymentMethodRecordID.Value;
+                Adapter.UpdateCommand.Parameters[100].Value = DefCustomerPaymentMethodRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[100].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[100].Value = DBNull.Value;
             if (DefSupplierPaymentMethodRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[101].Value = (object)DefSupplierPaymentMethodRecordID.Value;
+                Adapter.UpdateCommand.Parameters[101].Value = DefSupplierPaymentMethodRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[101].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[101].Value = DBNull.Value;
             if (StsDate.HasValue)
-                Adapter.UpdateCommand.Parameters[102].Value = (object)StsDate.Value;
+                Adapter.UpdateCommand.Parameters[102].Value = StsDate.Value;
             else
-                Adapter.UpdateCommand.Parameters[102].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[103].Value = (object)LastPaymentNum;
+                Adapter.UpdateCommand.Parameters[102].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[103].Value = LastPaymentNum;
             if (PrRunDate.HasValue)
-                Adapter.UpdateCommand.Parameters[104].Value = (object)PrRunDate.Value;
+                Adapter.UpdateCommand.Parameters[104].Value = PrRunDate.Value;
             else
-                Adapter.UpdateCommand.Parameters[104].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[104].Value = DBNull.Value;
             if (PurgeInvDetailDate1.HasValue)
-                Adapter.UpdateCommand.Parameters[105].Value = (object)PurgeInvDetailDate1.Value;
+                Adapter.UpdateCommand.Parameters[105].Value = PurgeInvDetailDate1.Value;
             else
-                Adapter.UpdateCommand.Parameters[105].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[105].Value = DBNull.Value;
             if (PurgeInvDetailDate2.HasValue)
-                Adapter.UpdateCommand.Parameters[106].Value = (object)PurgeInvDetailDate2.Value;
+                Adapter.UpdateCommand.Parameters[106].Value = PurgeInvDetailDate2.Value;
             else
-                Adapter.UpdateCommand.Parameters[106].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[106].Value = DBNull.Value;
             if (FirstSuperFundRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[107].Value = (object)FirstSuperFundRecordID.Value;
+                Adapter.UpdateCommand.Parameters[107].Value = FirstSuperFundRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[107].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[107].Value = DBNull.Value;
             if (LastSuperFundRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[108].Value = (object)LastSuperFundRecordID.Value;
+                Adapter.UpdateCommand.Parameters[108].Value = LastSuperFundRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[108].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[109].Value = (object)PaySuperAcct;
-            Adapter.UpdateCommand.Parameters[110].Value = (object)LastPaySuperNum;
-            Adapter.UpdateCommand.Parameters[111].Value = (object)ConnectionID;
+                Adapter.UpdateCommand.Parameters[108].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[109].Value = PaySuperAcct;
+            Adapter.UpdateCommand.Parameters[110].Value = LastPaySuperNum;
+            Adapter.UpdateCommand.Parameters[111].Value = ConnectionID;
             if (EPayAccountRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[112].Value = (object)EPayAccountRecordID.Value;
+                Adapter.UpdateCommand.Parameters[112].Value = EPayAccountRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[112].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[112].Value = DBNull.Value;
             if (OldCheckDate.HasValue)
-                Adapter.UpdateCommand.Parameters[113].Value = (object)OldCheckDate.Value;
+                Adapter.UpdateCommand.Parameters[113].Value = OldCheckDate.Value;
             else
-                Adapter.UpdateCommand.Parameters[113].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[113].Value = DBNull.Value;
             if (NewCheckDate.HasValue)
-                Adapter.UpdateCommand.Parameters[114].Value = (object)NewCheckDate.Value;
+                Adapter.UpdateCommand.Parameters[114].Value = NewCheckDate.Value;
             else
-                Adapter.UpdateCommand.Parameters[114].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[115].Value = (object)MaxModules;
-            Adapter.UpdateCommand.Parameters[116].Value = (object)MaxUser;
-            Adapter.UpdateCommand.Parameters[117].Value = (object)RandomKey;
-            Adapter.UpdateCommand.Parameters[118].Value = (object)DataFileID;
+                Adapter.UpdateCommand.Parameters[114].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[115].Value = MaxModules;
+            Adapter.UpdateCommand.Parameters[116].Value = MaxUser;
+            Adapter.UpdateCommand.Parameters[117].Value = RandomKey;
+            Adapter.UpdateCommand.Parameters[118].Value = DataFileID;
             if (RegInfo == null)
                 throw new ArgumentNullException(nameof(RegInfo));
-            Adapter.UpdateCommand.Parameters[119].Value = (object)RegInfo;
+            Adapter.UpdateCommand.Parameters[119].Value = RegInfo;
             if (SerialNumber == null)
                 throw new ArgumentNullException(nameof(SerialNumber));
-            Adapter.UpdateCommand.Parameters[120].Value = (object)SerialNumber;
+            Adapter.UpdateCommand.Parameters[120].Value = SerialNumber;
             if (DataDigest == null)
                 throw new ArgumentNullException(nameof(DataDigest));
-            Adapter.UpdateCommand.Parameters[121].Value = (object)DataDigest;
+            Adapter.UpdateCommand.Parameters[121].Value = DataDigest;
             if (ConfirmationCode == null)
                 throw new ArgumentNullException(nameof(ConfirmationCode));
-            Adapter.UpdateCommand.Parameters[122].Value = (object)ConfirmationCode;
+            Adapter.UpdateCommand.Parameters[122].Value = ConfirmationCode;
             if (CoDefaultEmailsAlphaFileRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[123].Value = (object)CoDefaultEmailsAlphaFileRecordID.Value;
+                Adapter.UpdateCommand.Parameters[123].Value = CoDefaultEmailsAlphaFileRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[123].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[123].Value = DBNull.Value;
             if (FirstEmployClassCommentRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[124].Value = (object)FirstEmployClassCommentRecordID.Value;
+                Adapter.UpdateCommand.Parameters[124].Value = FirstEmployClassCommentRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[124].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[124].Value = DBNull.Value;
             if (LastEmployClassCommentRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[125].Value = (object)LastEmployClassCommentRecordID.Value;
+                Adapter.UpdateCommand.Parameters[125].Value = LastEmployClassCommentRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[125].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[125].Value = DBNull.Value;
             if (DefSuperFundRecordID.HasValue)
-                Adapter.UpdateCommand.Parameters[126].Value = (object)DefSuperFundRecordID.Value;
+                Adapter.UpdateCommand.Parameters[126].Value = DefSuperFundRecordID.Value;
             else
-                Adapter.UpdateCommand.Parameters[126].Value = (object)DBNull.Value;
+                Adapter.UpdateCommand.Parameters[126].Value = DBNull.Value;
             if (McLastUsed.HasValue)
-                Adapter.UpdateCommand.Parameters[127].Value = (object)McLastUsed.Value;
+                Adapter.UpdateCommand.Parameters[127].Value = McLastUsed.Value;
             else
-                Adapter.UpdateCommand.Parameters[127].Value = (object)DBNull.Value;
-            Adapter.UpdateCommand.Parameters[128].Value = (object)NumIBoxConnections;
-            Adapter.UpdateCommand.Parameters[129].Value = (object)Original_RecordID;
+                Adapter.UpdateCommand.Parameters[127].Value = DBNull.Value;
+            Adapter.UpdateCommand.Parameters[128].Value = NumIBoxConnections;
+            Adapter.UpdateCommand.Parameters[129].Value = Original_RecordID;
             if (Original_ChangeCtr == null)
                 throw new ArgumentNullException(nameof(Original_ChangeCtr));
-            Adapter.UpdateCommand.Parameters[130].Value = (object)Original_ChangeCtr;
+            Adapter.UpdateCommand.Parameters[130].Value = Original_ChangeCtr;
             ConnectionState state = Adapter.UpdateCommand.Connection.State;
             if ((Adapter.UpdateCommand.Connection.State & ConnectionState.Open) != ConnectionState.Open)
                 Adapter.UpdateCommand.Connection.Open();
